@@ -1,5 +1,6 @@
 using System;
 using Contracts;
+using Newtonsoft.Json.Linq;
 
 namespace Models
 {
@@ -13,5 +14,22 @@ namespace Models
 		/// JSON has no binary type, so these bytes need a text encoding.
 		/// </summary>
 		public byte[] Content;
+
+		/// <inheritdoc />
+		public JObject ToJson()
+		{
+			return new JObject
+			{
+				["Title"] = Title,
+				["Content"] = Content,
+			};
+		}
+
+		/// <inheritdoc />
+		public void FromJson(JObject p0)
+		{
+			Title = (string)p0["Title"];
+			Content = p0["Content"].ToObject<byte[]>();
+		}
 	}
 }
