@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Contracts;
 using Models;
+using Newtonsoft.Json.Linq;
 
 namespace Groups
 {
@@ -18,5 +19,36 @@ namespace Groups
 		/// Holds the batch's documents; each is itself an IJsonDocument.
 		/// </summary>
 		private List<Document> documents;
+
+		/// <inheritdoc />
+		public JObject ToJson()
+		{
+			var items = new JArray();
+			if (documents != null)
+			{
+				foreach (Document document in documents)
+				{
+					items.Add(document.ToJson());
+				}
+			}
+			return new JObject
+			{
+				["BatchId"] = BatchId,
+				["Documents"] = items,
+			};
+		}
+
+		/// <inheritdoc />
+		public void FromJson(JObject p0)
+		{
+			BatchId = (string)p0["BatchId"];
+			documents = new List<Document>();
+			foreach (JObject item in p0["Documents"])
+			{
+				var document = new Document();
+				document.FromJson(item);
+				documents.Add(document);
+			}
+		}
 	}
 }
