@@ -9,6 +9,6 @@ namespace Contracts
 		Newtonsoft.Json.Linq.JObject ToJson();
 
 		/// <summary>Sets the object from its JSON representation</summary>
-		void FromJson(Newtonsoft.Json.Linq.JObject p0);
+		void FromJson(Newtonsoft.Json.Linq.JObject json);
 	}
 }

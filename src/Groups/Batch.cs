@@ -39,11 +39,11 @@ namespace Groups
 		}
 
 		/// <inheritdoc />
-		public void FromJson(JObject p0)
+		public void FromJson(JObject json)
 		{
-			BatchId = (string)p0["BatchId"];
+			BatchId = (string)json["BatchId"];
 			documents = new List<Document>();
-			foreach (JObject item in p0["Documents"])
+			foreach (JObject item in json["Documents"])
 			{
 				var document = new Document();
 				document.FromJson(item);

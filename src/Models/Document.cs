@@ -26,10 +26,10 @@ namespace Models
 		}
 
 		/// <inheritdoc />
-		public void FromJson(JObject p0)
+		public void FromJson(JObject json)
 		{
-			Title = (string)p0["Title"];
-			Content = p0["Content"].ToObject<byte[]>();
+			Title = (string)json["Title"];
+			Content = json["Content"].ToObject<byte[]>();
 		}
 	}
 }
